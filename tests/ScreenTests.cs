@@ -29,6 +29,10 @@ namespace pimntcntr.Tests
         private IMessage message;
         private IScreenObjectLauncher handler;
         private IDataBroker broker;
+        private XmlNode info = new XmlDocument().CreateElement("ScreenInfo");
+        private AsyncCallback callback = result => { };
+        private VWRequestState state = new VWRequestState();
+        private IAsyncResult asyncResult = Task.FromResult(true);
 
         [Theory, MemberData(nameof(Screens))]
         public void OpenTheScreen(string typeName)
@@ -158,9 +162,6 @@ namespace pimntcntr.Tests
         public void RunATaskAsynchronously(string typeName)
         {
             IIlboCallOut callOut = (IIlboCallOut)Program.Create(typeName);
-            AsyncCallback callback = result => { };
-            VWRequestState state = new VWRequestState();
-            IAsyncResult asyncResult = Task.FromResult(true);
             bool serviceResult = true;
             Assert.True(callOut.BeginPerformTask_Start(callback, state, ref items));
             Assert.True(callOut.BeginPerformTask_After_Context(callback, state, ref items, ref context, ref manager, ref message, ref handler, ref broker));
@@ -184,7 +185,6 @@ namespace pimntcntr.Tests
             IIlboCallOut callOut = (IIlboCallOut)screen;
             string tab = "", task = "task1", name = "context1";
             object value = "value1";
-            XmlNode info = new XmlDocument().CreateElement("ScreenInfo");
             ilbo.GetScreenData(tab, info);
             ilbo.UpdateScreenData(tab, info);
             ilbo.GetTaskData(tab, task, info);
@@ -252,13 +252,9 @@ namespace pimntcntr.Tests
             ErrorHandlersWithContextItems(screen, table);
             Exception ex = new Exception("step failed");
             string tab = "", task = "task1", service = "service1";
-            XmlNode info = new XmlDocument().CreateElement("ScreenInfo");
             screen.GetTaskData_ErrHdlr(ref tab, ref task, ref info, ref ex);
             Assert.Equal("", (string)screen.GetDisplayURL_ErrHdlr(ref tab, ref ex));
             Assert.True((bool)screen.ExecuteService_ErrHdlr(ref service, ref ex));
-            AsyncCallback callback = result => { };
-            VWRequestState state = new VWRequestState();
-            IAsyncResult asyncResult = Task.FromResult(true);
             Assert.True((bool)screen.BeginPerformTask_ErrHdlr(callback, state, ref items, ref ex));
             Assert.True((bool)screen.BeginExecuteService_ErrHdlr(callback, state, ref ex));
             Assert.True((bool)screen.EndExecuteService_ErrHdlr(ref asyncResult, ref ex));
@@ -272,7 +268,6 @@ namespace pimntcntr.Tests
             string control = "control1", link = "link1", item = "dataitem1", value = "value1", tab = "", name = "context1", url = null;
             long instance = 1;
             object contextValue = "value1";
-            XmlNode info = new XmlDocument().CreateElement("ScreenInfo");
             screen.InitializeControls_ErrHdlr(ref each, ref ex);
             screen.ResetControls_ErrHdlr(ref each, ref ex);
             screen.AddViewInfo_ErrHdlr(ref each, ref manager, ref context, ref ex);
