@@ -1268,7 +1268,7 @@ public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htCo
        }
        catch (Exception ex)
        {		
-	       FillMessageObject("pimntcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);	       
+	       FillMessageObject("pimntcntrlotsl : PreProcess2()", "ILBO0012", ex.Message);	       
 	       throw (new Exception(ex.Message, ex));
        }
 }
@@ -1281,7 +1281,7 @@ public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
        }
        catch (Exception ex)
        {		
-	       FillMessageObject("pimntcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);	       
+	       FillMessageObject("pimntcntrlotsl : PreProcess2()", "ILBO0012", ex.Message);	       
 	       throw (new Exception(ex.Message, ex));
        }
 }
@@ -1368,7 +1368,7 @@ public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htCo
        }
        catch (Exception ex)
        {		
-	       FillMessageObject("pimntcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);	       
+	       FillMessageObject("pimntcntrlotsl : PreProcess3()", "ILBO0013", ex.Message);	       
 	       throw (new Exception(ex.Message, ex));
        }
 }
@@ -1381,7 +1381,7 @@ public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
        }
        catch (Exception ex)
        {		
-	       FillMessageObject("pimntcntrlotsl : PreProcess1()", "ILBO0011", ex.Message);	       
+	       FillMessageObject("pimntcntrlotsl : PreProcess3()", "ILBO0013", ex.Message);	       
 	       throw (new Exception(ex.Message, ex));
        }
 }

@@ -1272,7 +1272,7 @@ namespace pimntcntr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("pimntcntrcntmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("pimntcntrcntmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1285,7 +1285,7 @@ namespace pimntcntr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("pimntcntrcntmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("pimntcntrcntmain : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1376,7 +1376,7 @@ namespace pimntcntr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("pimntcntrcntmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("pimntcntrcntmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1389,7 +1389,7 @@ namespace pimntcntr_
             }
             catch (Exception exx)
             {
-                FillMessageObject("pimntcntrcntmain : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("pimntcntrcntmain : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
